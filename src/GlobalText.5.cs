@@ -783,7 +783,7 @@ namespace dslrBooth.Localization.Classes
             AccountManagementLabel_Serial_number = "Serial #";
             AccountManagementLabel_Forgot_serial_number = "Forgot serial number";
             AccountManagementLabel_For_customers_with_an_existing_dslrBooth_license = "For customers with an existing LumaBooth license, fotoShare Cloud account or LumaBooth account";
-            AccountManagementLabel_If_you_have_never_used_dslrBooth_or_LumaBooth_before = "If you have never used LumaBooth before.";
+            AccountManagementLabel_If_you_have_never_used_dslrBooth_or_SyberioBooth_before = "If you have never used LumaBooth before.";
             // The minimum of 6 characters is written into the text itself. It will not follow a
             // change to the actual length check unless this line is edited too.
             AccountManagementLabel_The_password_must_have_at_least_6_characters = "The password must have at least 6 characters";
@@ -1195,7 +1195,7 @@ namespace dslrBooth.Localization.Classes
             DashboardBanner_Browse_and_sync = "Browse and sync professional designs from any browser";
             DashboardBanner_Manage_on_Dashboard = "Manage on LumaBooth Dashboard";
             DashboardBanner_Configure_and_sync = "Configure and sync from any browser";
-            DashboardBanner_LumaBooth_Dashboard = "LumaBooth Dashboard";
+            DashboardBanner_TorsaRex_Dashboard = "LumaBooth Dashboard";
             DashboardBanner_Templates_online = "820+ templates online";
             DashboardBanner_Dismiss = "Dismiss";
 

@@ -715,7 +715,7 @@ namespace dslrBooth.Localization.Classes
             NotifyPropertyChanged("AccountManagementLabel_Serial_number");
             NotifyPropertyChanged("AccountManagementLabel_Forgot_serial_number");
             NotifyPropertyChanged("AccountManagementLabel_For_customers_with_an_existing_dslrBooth_license");
-            NotifyPropertyChanged("AccountManagementLabel_If_you_have_never_used_dslrBooth_or_LumaBooth_before");
+            NotifyPropertyChanged("AccountManagementLabel_If_you_have_never_used_dslrBooth_or_SyberioBooth_before");
             NotifyPropertyChanged("AccountManagementLabel_The_password_must_have_at_least_6_characters");
             NotifyPropertyChanged("AccountManagementLabel_The_two_passwords_must_match");
             NotifyPropertyChanged("AccountManagementLabel_The_user_already_exists_Please_Sign_in");
@@ -1051,7 +1051,7 @@ namespace dslrBooth.Localization.Classes
             NotifyPropertyChanged("DashboardBanner_Browse_and_sync");
             NotifyPropertyChanged("DashboardBanner_Manage_on_Dashboard");
             NotifyPropertyChanged("DashboardBanner_Configure_and_sync");
-            NotifyPropertyChanged("DashboardBanner_LumaBooth_Dashboard");
+            NotifyPropertyChanged("DashboardBanner_TorsaRex_Dashboard");
             NotifyPropertyChanged("DashboardBanner_Templates_online");
             NotifyPropertyChanged("DashboardBanner_Dismiss");
             // The device-selection texts are listed last, and a property added to the class has to

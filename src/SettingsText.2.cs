@@ -95,11 +95,11 @@ namespace dslrBooth.Localization.Classes
         public string SettingsPrintingLabel_Use_vertical_2x6_template_in_Template_Editor_and { get; set; }
         public string SettingsPrintingLabel_setup_your_printer_to_cut { get; set; }
         public string SettingsPrintingLabel_if_it_supports_that_feature { get; set; }
-        public string SettingsPrintingLabel_LumaShare { get; set; }
-        public string SettingsPrintingLabel_Printer_shared_with_LumaShare { get; set; }
-        public string SettingsPrintingLabel_Printer_not_shared_with_LumaShare { get; set; }
+        public string SettingsPrintingLabel_SyberioShare { get; set; }
+        public string SettingsPrintingLabel_Printer_shared_with_SyberioShare { get; set; }
+        public string SettingsPrintingLabel_Printer_not_shared_with_SyberioShare { get; set; }
         public string SettingsPrintingLabel_Use_the { get; set; }
-        public string SettingsPrintingLabel_LumaShare_app { get; set; }
+        public string SettingsPrintingLabel_SyberioShare_app { get; set; }
         public string SettingsPrintingLabel_to_let_guests_print_to_the_printer_connected_to_dslrBooth { get; set; }
         public string SettingsTooltip_Show_keyboard { get; set; }
         public string SettingsTooltip_Cancel_sending_out_of_all_pending_items { get; set; }
