@@ -66,6 +66,51 @@ namespace Localization.Tests
             AssertEnglishKeptOnReloadIntoUnknownLanguage(TemplateEditorText.Instance, new TemplateEditorText(true), t => t.Reload());
         }
 
+        [Fact]
+        public void GlobalTextReloadsGermanOverEnglish()
+        {
+            InternationalizationHelper.LanguageId = "de";
+            GlobalText.Instance.Reload();
+            Assert.Equal("Einstellungen", GlobalText.Instance.MainToolbarButton_Settings);
+            Assert.Equal("New", GlobalText.Instance.StartScreenButton_New);
+        }
+
+        [Fact]
+        public void SettingsTextReloadsGermanOverEnglish()
+        {
+            InternationalizationHelper.LanguageId = "de";
+            SettingsText.Instance.Reload();
+            Assert.Equal("Kamera", SettingsText.Instance.SettingsIconLabelCamera_Camera);
+            Assert.Equal("Stats", SettingsText.Instance.SettingsGeneralLabel_Stats);
+        }
+
+        [Fact]
+        public void GreenScreenTextReloadsGermanOverEnglish()
+        {
+            InternationalizationHelper.LanguageId = "de";
+            GreenScreenText.Instance.Reload();
+            Assert.Equal("An", GreenScreenText.Instance.GreenScreenLabel_On);
+            Assert.Equal("FLASH", GreenScreenText.Instance.GreenScreenLabel_Flash);
+        }
+
+        [Fact]
+        public void ScreenEditorTextReloadsGermanOverEnglish()
+        {
+            InternationalizationHelper.LanguageId = "de";
+            ScreenEditorText.Instance.Reload();
+            Assert.Equal("Speichern", ScreenEditorText.Instance.ScreenEditorButton_Save);
+            Assert.Equal("Screen Orientation", ScreenEditorText.Instance.ScreenEditorLabel_Screen_Orientation);
+        }
+
+        [Fact]
+        public void TemplateEditorTextReloadsGermanOverEnglish()
+        {
+            InternationalizationHelper.LanguageId = "de";
+            TemplateEditorText.Instance.Reload();
+            Assert.Equal("Abbrechen", TemplateEditorText.Instance.TemplateEditorButton_Cancel);
+            Assert.Equal("Apply a Preset Layout", TemplateEditorText.Instance.TemplateEditorLabel_Apply_a_Preset_Layout);
+        }
+
         /// <summary>
         /// The instance must hold every Init text, and still hold them after a Reload into a
         /// language that has no file, which must raise PropertyChanged.
