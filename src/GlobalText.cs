@@ -48,8 +48,8 @@ namespace dslrBooth.Localization.Classes
         /// Re-reads the current LanguageId into the existing instance, so bindings that hold the
         /// object stay attached. It always works on _instance, not on this, so Instance must have
         /// been read at least once before; otherwise _instance is null and this throws.
-        /// LocalizedWindowTitleAndEnglishWindowTitle is not rebuilt here, so the reverse title
-        /// lookup still holds the titles from the first Load.
+        /// LocalizedWindowTitleAndEnglishWindowTitle is rebuilt from the new titles, so the
+        /// reverse title lookup follows the switch.
         /// </summary>
         public void Reload()
         {
@@ -73,6 +73,7 @@ namespace dslrBooth.Localization.Classes
                 // the UI keeps the Init values plus anything written before the failure.
                 Log.Error($"Error reloading embedded localization resource for Global/{InternationalizationHelper.LanguageId}", ex);
             }
+            BuildLocalizedWindowTitleMap(_instance);
             // Notification comes last and runs even when the read failed, so the UI always shows
             // whatever values the object ended up with.
             _instance.NotifyPropertyChanges();
@@ -114,26 +115,31 @@ namespace dslrBooth.Localization.Classes
                     }
                 }
 
-                // The collection initializer calls Add for each pair. If two translated window
-                // titles are equal, Add throws ArgumentException; if one is null, it throws
-                // ArgumentNullException. Either way Load fails, so the Instance getter throws and
-                // stores nothing. Every WindowTitleLabel_ value must therefore be set and unique
-                // for the loaded language.
-                globalText.LocalizedWindowTitleAndEnglishWindowTitle = new Dictionary<string, string> {
-                    { globalText.WindowTitleLabel_Start, "Start" },
-                    { globalText.WindowTitleLabel_Start_Choose_Template, "Start - Choose Template" },
-                    { globalText.WindowTitleLabel_Camera_Not_Ready, "Camera Not Ready" },
-                    { globalText.WindowTitleLabel_Start_Video, "Start - Video" },
-                    { globalText.WindowTitleLabel_Capture, "Capture" },
-                    { globalText.WindowTitleLabel_Share_Print, "Share + Print" },
-                    { globalText.WindowTitleLabel_Browse, "Browse" },
-                    { globalText.WindowTitleLabel_Survey, "Survey" },
-                    { globalText.WindowTitleLabel_Locked, "Locked" },
-                };
+                BuildLocalizedWindowTitleMap(globalText);
                 // The map is assigned before returning, so the lookup method never sees it unset
                 // on an object returned from Load.
                 return globalText;
             }
+        }
+
+        private static void BuildLocalizedWindowTitleMap(GlobalText globalText)
+        {
+            // The collection initializer calls Add for each pair. If two translated window
+            // titles are equal, Add throws ArgumentException; if one is null, it throws
+            // ArgumentNullException. Either way Load fails, so the Instance getter throws and
+            // stores nothing, or Reload throws before notifying and keeps the old map. Every
+            // WindowTitleLabel_ value must therefore be set and unique for the loaded language.
+            globalText.LocalizedWindowTitleAndEnglishWindowTitle = new Dictionary<string, string> {
+                { globalText.WindowTitleLabel_Start, "Start" },
+                { globalText.WindowTitleLabel_Start_Choose_Template, "Start - Choose Template" },
+                { globalText.WindowTitleLabel_Camera_Not_Ready, "Camera Not Ready" },
+                { globalText.WindowTitleLabel_Start_Video, "Start - Video" },
+                { globalText.WindowTitleLabel_Capture, "Capture" },
+                { globalText.WindowTitleLabel_Share_Print, "Share + Print" },
+                { globalText.WindowTitleLabel_Browse, "Browse" },
+                { globalText.WindowTitleLabel_Survey, "Survey" },
+                { globalText.WindowTitleLabel_Locked, "Locked" },
+            };
         }
 
         /// <summary>

@@ -76,6 +76,15 @@ namespace Localization.Tests
         }
 
         [Fact]
+        public void WindowTitleLookupFollowsAReload()
+        {
+            _ = GlobalText.Instance;
+            InternationalizationHelper.LanguageId = "fr";
+            GlobalText.Instance.Reload();
+            Assert.Equal("Capture", GlobalText.Instance.GetEnglishWindowTitleFromLocalizedWindowTitle("Prise de vue"));
+        }
+
+        [Fact]
         public void SettingsTextReloadsGermanOverEnglish()
         {
             InternationalizationHelper.LanguageId = "de";
