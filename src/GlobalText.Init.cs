@@ -60,8 +60,9 @@ namespace dslrBooth.Localization.Classes
             BoothCopilotLabel_Ready_to_connect_to_Booth_Copilot = "Ready to connect to Booth Copilot";
             BoothCopilotLabel_Internet_Connection_Required_to_connect = "Internet Connection Required to connect";
             BoothCopilotLicenseErrorLabel_Licenses_Quote_Exceeded_Review_license_activations_at_fotoshare_co_account_login = "Licenses Quote Exceeded. Review license activations at cloud.example/account/login";
-            // This text and the one on 678 carry the same {expirationString} slot and differ only
-            // in the feature named at the end. A change to one probably belongs in the other too.
+            // This text and the BoothGuestControlLicenseErrorLabel text of the same name carry the
+            // same {expirationString} slot and differ only in the feature named at the end. A
+            // change to one probably belongs in the other too.
             BoothCopilotLicenseErrorLabel_Your_subscription_for_dslrBooth_updates_and_support_expired_on_expirationString_Booth_Remote_requires_an_active_subscription = "Your subscription for LumaBooth updates and support expired on {expirationString}. Booth Remote requires an active subscription.";
             BoothCopilotLicenseErrorLabel_Invalid_License_Please_contact_support_dslrbooth_com = "Invalid License. Please contact support@vendor.example";
             BoothCopilotLabel_Please_create_an_account_at_fotoShare_Cloud = "Please create an account at fotoShare Cloud";
@@ -117,9 +118,9 @@ namespace dslrBooth.Localization.Classes
             CameraWizardLabel_No_flash = "No flash";
             CameraWizardLabel_External_flash = "External Flash";
             CameraWizardLabel_Set_up_your_flash = "Set up your flash";
-            // Lines 118 to 121 are consecutive fragments of one instruction, split across separate
-            // labels. A translation has to keep their order and make sense when they are read in
-            // sequence.
+            // The four labels from here to CameraWizardLabel_to_3_4_output are consecutive
+            // fragments of one instruction, split across separate labels. A translation has to keep
+            // their order and make sense when they are read in sequence.
             CameraWizardLabel_Please_connect_your_flash = "Please connect your flash,";
             CameraWizardLabel_turn_it_on = "turn it on,";
             CameraWizardLabel_and_adjust_flash_power = "and adjust flash power";
@@ -137,7 +138,8 @@ namespace dslrBooth.Localization.Classes
             CameraWizardLabel_Turn_down = "Turn down";
             CameraWizardLabel_flash_power = "flash power";
             // The trailing space is part of the text. This piece is followed by another piece
-            // (135), so dropping the space would run the two words together.
+            // (CameraWizardLabel_camera_mode), so dropping the space would run the two words
+            // together.
             CameraWizardLabel_Please_change_your = "Please change your ";
             CameraWizardLabel_camera_mode = "camera mode";
             CameraWizardButton_Next = "Next";
@@ -263,8 +265,9 @@ namespace dslrBooth.Localization.Classes
             Warning_Message_Twilio_account_status = "Twilio account status: ";
             Warning_Message_Printing_is_enabled_but_a_printer_has_not_been_chosen_Please_choose_one_under_Print_Settings = "Printing is enabled but a printer has not been chosen. Please choose one under Print Settings.";
             Warning_Message_Your_system_date_and_time_are_out_of_synch_please_adjust_to_enable_sharing = "Your system date and time are out of synch, please adjust to enable sharing.";
-            // Lines 257 and 259 show the same sentence but use different count slots ({filesCount}
-            // and {filesToProcessCount}). The slot names have to stay as they are for each line.
+            // The two You_have_added texts below show the same sentence but use different count
+            // slots ({filesCount} and {filesToProcessCount}). The slot names have to stay as they
+            // are for each text.
             Warning_Message_You_have_added_filesCount_numberOfVideoClips_videos_Please_try_again_by_adding_numberOfVideoClips_videos_at_the_same_time = "You have added {filesCount}/{numberOfVideoClips} videos. Please try again by adding {numberOfVideoClips} videos at the same time.";
             Warning_Message_Files_with_extension_extension_are_not_supported_Supported_files_types_are = "Files with {extension} extension are not supported. Supported files types are: ";
             Warning_Message_You_have_added_filesToProcessCount_numberOfVideoClips_videos_Please_try_again_by_adding_numberOfVideoClips_videos_at_the_same_time = "You have added {filesToProcessCount}/{numberOfVideoClips} videos. Please try again by adding {numberOfVideoClips} videos at the same time.";
@@ -308,8 +311,9 @@ namespace dslrBooth.Localization.Classes
             Warning_Message_Invalid_MP3_file_specified = "Invalid MP3 file specified.";
             
             Warning_Message_The_specified_image_is_not_a_valid_image_to_be_used_as_an_overlay = "The specified image is not a valid image to be used as an overlay.";
-            // Lines 299, 423, 426 and 429 each fill width and height slots, which produce text
-            // such as "1920x1080". The "x" between the slots is literal text.
+            // This text and the three video and overlay dimension errors further on each fill width
+            // and height slots, which produce text such as "1920x1080". The "x" between the slots
+            // is literal text.
             Warning_Message_Final_video_dimensions_will_be_videoResolutionWidth_x_videoResolutionHeight_Pre_roll_Post_roll_and_overlay_should_be_the_same_size_or_they_will_be_cropped = "Final video dimensions will be: {videoResolutionWidth}x{videoResolutionHeight}. Pre - roll, Post - roll, and overlay should be the same size or they will be cropped.";
 
             Error_Message__deviceName_is_unavailable_or_used_by_another_application = "{deviceName} is unavailable or used by another application.";
@@ -404,8 +408,8 @@ namespace dslrBooth.Localization.Classes
             Error_Message_Your_graphics_card_drivers_are_out_of_date_or_you_ran_out_of_memory_Please_update_them_and_restart_dslrBooth = "Your graphics card drivers are out of date or you ran out of memory. Please update them and restart LumaBooth";
             Error_Message_AMD_APU_processors_are_problematic_in_working_with_high_performance_multi_threaded_applications_such_as_dslrBooth_nThis_computer_will_not_reliably_run_dslrBooth = "AMD APU processors are problematic in working with high performance multi-threaded applications such as LumaBooth. \nThis computer will not reliably run LumaBooth.";
             Error_Message_Warning = "Warning";
-            // Lines 387 to 390 each end in blank-line breaks ("\r\n\r\n"), so they read as
-            // separate paragraphs when shown one after another.
+            // The three texts below whose names end in r_n_r_n end in blank-line breaks
+            // ("\r\n\r\n"), so they read as separate paragraphs when shown one after another.
             Error_Message_Your_firewall_is_blocking_external_access_to_dslrBooth_This_will_disable_the_fotoShare_app_from_working_properly_r_n_r_n = "Your firewall is blocking external access to LumaBooth. This will disable the fotoShare app from working properly.\r\n\r\n";
             Error_Message_If_you_re_using_a_3rd_party_firewall_such_as_Symantec_or_Mcafee_please_disable_them_r_n_r_n = "If you're using a 3rd party firewall such as Symantec or Mcafee, please disable them.\r\n\r\n";
             Error_Message_If_you_re_using_the_windows_firewall_dslrBooth_can_try_to_configure_it_for_you_r_n_r_n = "If you're using the windows firewall, LumaBooth can try to configure it for you.\r\n\r\n";
@@ -610,8 +614,9 @@ namespace dslrBooth.Localization.Classes
             SettingsSurveyTypeLabel_Email = "Email";
             SettingsSurveyTypeLabel_Phone = "Phone";
 
-            // The limit of 100 megapixels appears as literal text on 589, 590 and 596. It is not a
-            // slot, so all three lines need editing together if the limit changes.
+            // The limit of 100 megapixels appears as literal text in the three Cannot_process texts
+            // that end in 100_megapixels. It is not a slot, so all three need editing together if
+            // the limit changes.
             Error_Message_Cannot_process_beauty_filter_because_image_size_is_larger_than_100_megapixels = "Cannot process beauty filter because image size is larger than 100 megapixels";
             Error_Message_Cannot_process_green_screen_because_image_size_is_larger_than_100_megapixels = "Cannot process green screen because image size is larger than 100 megapixels";
             Info_Message_Take_test_photo_to_adjust_settings = "Take test photo to adjust settings.";
@@ -1017,9 +1022,9 @@ namespace dslrBooth.Localization.Classes
             AccountManagementLabel_Please_connect_to_the_internet_to_verify_your_subscription = "Please connect to the internet to verify your subscription.";
             AccountManagementLabel_Thank_you_for_your_subscription = "Thank you for your subscription.";
 
-            // Lines 989 to 998 come in singular and plural pairs for each time unit. Both forms
-            // are needed, because a count of 1 uses the "ago" form without the trailing "s", for
-            // example "1 day ago" versus "3 days ago".
+            // The ten ago texts below come in singular and plural pairs for each time unit. Both
+            // forms are needed, because a count of 1 uses the "ago" form without the trailing "s",
+            // for example "1 day ago" versus "3 days ago".
             EventManagementLabel_x_year_ago = "{x} year ago";
             EventManagementLabel_x_years_ago = "{x} years ago";
             EventManagementLabel_x_month_ago = "{x} month ago";
@@ -1050,8 +1055,8 @@ namespace dslrBooth.Localization.Classes
             EventManagementLabel_Your_events = "Your events";
             EventManagementButton_Duplicate = "Duplicate";
             EventManagementButton_Load_more_events = "Load more";
-            // Lines 1019 to 1022 are singular and plural pairs. Only the plural forms carry the
-            // {numberOfEvents} slot.
+            // The first four DeleteEventLabel texts below are singular and plural pairs. Only the
+            // plural forms carry the {numberOfEvents} slot.
             DeleteEventLabel_Delete_event_settings_singular = "Delete event settings";
             DeleteEventLabel_Delete_event_settings_plural = "Delete {numberOfEvents} event settings";
             DeleteEventLabel_Are_you_sure_you_want_to_permanently_delete_singular = "Are you sure you want to permanently delete these event settings and cancel all event pending shares?";
@@ -1145,8 +1150,8 @@ namespace dslrBooth.Localization.Classes
             Error_Message_Subscription_for_messaging_plan_not_found = "Subscription for messaging plan not found. Please subscribe under Sharing settings > SMS.";
             Error_Message_Unable_to_connect_Please_try_again_in_one_minute = "Unable to connect. Please try again in one minute.";
             Error_Message_The_selected_video_file_is_too_large = "The selected video file is too large. Please select a video file smaller than {sizeInMB} MB.";
-            // The 3 MB limit is literal here, whereas the video text on 1109 uses a {sizeInMB}
-            // slot. The 10 MB on 1126 is also literal.
+            // The 3 MB limit is literal here, whereas the video text above uses a {sizeInMB} slot.
+            // The 10 MB in Error_Message_The_selected_image_is_too_large is also literal.
             Error_Message_The_selected_audio_file_is_too_large = "The selected audio file is too large. Please select an audio file smaller than 3 MB.";
 
             EventManagementLabel_Settings_updated_remotely = "Settings updated remotely";
@@ -1186,8 +1191,8 @@ namespace dslrBooth.Localization.Classes
             AIPortraitsError_Unexpected = "An unexpected error occurred. Please try again.";
             AIPortraitsError_Check_internet_connection = "Please check your internet connection and try again, or continue without AI Portrait enhancement.";
             AIPortraitsWarning_No_presets_configured = "AI Portraits is enabled but no styles have been configured. Please add styles in Settings before starting a session.";
-            // Lines 1149 and 1151 place {count} at different points in the sentence. The figure of
-            // 4 people is fixed in the text of both.
+            // The first and third warnings below place {count} at different points in the sentence.
+            // The figure of 4 people is fixed in the text of both.
             AIPortraitsWarning_AI_Portraits_work_best_with_4_or_fewer_people = "AI Portraits work best with 4 or fewer people. {count} faces detected.";
             AIPortraitsWarning_For_best_results_please_move_closer_to_the_camera = "For best results, please move closer to the camera.";
             AIPortraitsWarning_AI_Portraits_work_best_with_4_or_fewer_people_please_move_closer_to_the_camera = "{count} faces detected. AI Portraits work best with 4 or fewer people, please move closer to the camera.";
