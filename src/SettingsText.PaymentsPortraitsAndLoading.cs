@@ -347,7 +347,7 @@ namespace dslrBooth.Localization.Classes
             // With no subscribers the event field is null, and the call does nothing.
             if (this.PropertyChanged != null)
             {
-                this.PropertyChanged.Invoke((object)this, new PropertyChangedEventArgs(info));
+                this.PropertyChanged.Invoke(this, new PropertyChangedEventArgs(info));
             }
         }
     }
