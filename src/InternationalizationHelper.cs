@@ -53,7 +53,7 @@ namespace dslrBooth.Localization.Classes {
         public static string LanguageId = EnglishLanguageId;
 
         /// <summary>
-        /// Reads an embedded JSON file from this library's assembly, e.g. "GlobalText-de.json"
+        /// Reads an embedded JSON file from this library's assembly, e.g. "Global-de.json"
         /// </summary>
         public static string ReadEmbeddedJson(string baseFileName, string languageId) {
             var assembly = typeof(InternationalizationHelper).Assembly;

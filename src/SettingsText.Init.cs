@@ -7,9 +7,8 @@ namespace dslrBooth.Localization.Classes
     {
         /// <summary>
         /// Assigns the default English wording to every text property of this class; calling it
-        /// again overwrites any text set since with these defaults. Each assignment goes through a
-        /// property of this partial class, so listeners of PropertyChanged may see one change per
-        /// line when it runs. Order does not matter between lines, because no assignment reads
+        /// again overwrites any text set since with these defaults. The setters raise no
+        /// PropertyChanged. Order does not matter between lines, because no assignment reads
         /// another property.
         /// </summary>
         public void Init()

@@ -4,8 +4,7 @@ namespace dslrBooth.Localization.Classes
     public partial class SettingsText : System.ComponentModel.INotifyPropertyChanged
     {
         /// <summary>
-        /// The one static field of the class. Nothing shown here reads or writes it, so any shared
-        /// instance is managed in another part of this partial class.
+        /// The shared instance. Instance fills it on first read and CleanUp clears it.
         /// </summary>
         private static SettingsText _instance;
 
